@@ -74,10 +74,12 @@ namespace JalriTec
 
         public void SetEffectOn()
         {
+            this.PowerUpEffect.SetActive(true);
         }
 
         public void LevelCompleteEffect()
         {
+            this.LevelComplete.SetActive(true);
         }
     }
 }

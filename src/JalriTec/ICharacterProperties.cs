@@ -1,0 +1,6 @@
+namespace JalriTec
+{
+    public interface ICharacterProperties
+    {
+    }
+}

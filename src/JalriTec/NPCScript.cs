@@ -1,0 +1,9 @@
+namespace JalriTec
+{
+    using UnityEngine;
+
+    public class NPCScript : MonoBehaviour
+    {
+        public bool isTakingHit;
+    }
+}

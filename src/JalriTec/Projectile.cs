@@ -1,0 +1,8 @@
+namespace JalriTec
+{
+    using UnityEngine;
+
+    public class Projectile : MonoBehaviour
+    {
+    }
+}
